@@ -1,0 +1,9 @@
+/*
+ * Holds one target to be scraped; AppSession keeps them in Targets.
+ */
+namespace Obsalin
+{
+   public class LeadTarget
+   {
+   }
+}

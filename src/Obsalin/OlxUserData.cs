@@ -1,0 +1,9 @@
+/*
+ * Holds the data of one user; OlxUser keeps it as data.
+ */
+namespace Obsalin
+{
+   public class OlxUserData
+   {
+   }
+}
