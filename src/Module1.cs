@@ -1,5 +1,5 @@
 /*
- * Returns the input with each character XORed against the low 16 bits of n, or null when the
+ * Returns the input with each character XORed against the low 16 bits of key, or null when the
  * caller's assembly differs from this one.
  */
 using System.Reflection;
@@ -7,20 +7,19 @@ using System.Text;
 
 internal class Module1
 {
-    public static string SERT(string e, int n)
+    public static string SERT(string text, int key)
     {
         if (Assembly.GetExecutingAssembly().FullName != Assembly.GetCallingAssembly().FullName)
         {
             return null;
         }
-        string x = e;
-        StringBuilder s = new StringBuilder();
-        for (int @as = 0; @as < x.Length; @as++)
+        StringBuilder result = new StringBuilder();
+        for (int i = 0; i < text.Length; i++)
         {
-            char by = x[@as];
+            char c = text[i];
             // The XOR yields an int, and the cast back to char keeps only its low 16 bits.
-            s.Append((char)(by ^ n));
+            result.Append((char)(c ^ key));
         }
-        return s.ToString();
+        return result.ToString();
     }
 }
