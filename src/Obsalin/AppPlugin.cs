@@ -2,7 +2,6 @@
  * Adapts one account to the host's IPlugin2 contract; the constructor builds the account's form
  * and a template form that wraps it, and Stop and ResetCount forward to that account form.
  */
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using SunnyUI;
 

@@ -8,7 +8,6 @@
  */
 using System.Collections.Generic;
 using System;
-using Obsalin;
 namespace Obsalin
 {
    public class AppSession{
